@@ -4,6 +4,7 @@ namespace NEWOODBTUGAS
 
     public class DataClassesLoginDataContext : System.Data.Linq.DataContext
     {
+        public DataClassesLoginDataContext() : base(global::NEWOODBTUGAS.Properties.Settings.Default.Database1ConnectionString, mappingSource) {}
         public DataClassesLoginDataContext(string connection) : base(connection, mappingSource) {}
         public DataClassesLoginDataContext(System.Data.IDbConnection connection) : base(connection, mappingSource) {}
         public DataClassesLoginDataContext(string connection, System.Data.Linq.Mapping.MappingSource mappingSource) : base(connection, mappingSource) {}

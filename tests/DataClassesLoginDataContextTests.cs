@@ -1,4 +1,5 @@
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
 using Xunit;
 
@@ -20,6 +21,17 @@ namespace NEWOODBTUGAS.Tests
                     db.ExecuteCommand("INSERT INTO Login VALUES ({0}, {1})", "guest", "guest");
                     Assert.Equal(new[] { "admin" }, db.ExecuteQuery<string>("SELECT Username FROM Login WHERE Password = {0}", "secret").ToArray());
                 }
+            }
+        }
+
+        [Fact]
+        public void OpensTheConfiguredConnectionString()
+        {
+            using (var db = new DataClassesLoginDataContext())
+            {
+                var connection = Assert.IsType<SqlConnection>(db.Connection);
+                Assert.Equal(@".\SQLEXPRESS", connection.DataSource);
+                Assert.Equal("Database1", connection.Database);
             }
         }
     }
